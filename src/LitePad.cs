@@ -49,7 +49,7 @@ namespace LitePad
 			DialogResult newMDg = MessageBox.Show("Do you want to save the current file?", "LitePad", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 			 if (newMDg.Equals(DialogResult.Yes))
 			 {
-			 	SaveTheFile();
+			 	if (!SaveTheFile()) return;
 			 	txtSpc.Clear();
 			 	this.Text = "Untitled - LitePad (v0.01)";
 			 }
@@ -101,7 +101,7 @@ namespace LitePad
 				    }
 					else if (this.Text == "Untitled - LitePad (v0.01)")
 				    {
-				    	SaveTheFile();
+				    	if (!SaveTheFile()) return;
 				    	OpenTheFile();
 				    }
 				    else
@@ -153,7 +153,7 @@ namespace LitePad
 			txtSpc.SelectionStart = sc;
 		}
 		
-		void SaveTheFile()
+		bool SaveTheFile()
 		{
 			savefile.Title = "Save As";
 			// Entries are description|pattern pairs, so the number of bars must stay odd. The
@@ -165,7 +165,9 @@ namespace LitePad
 				// the file.
 				txtSpc.SaveFile(savefile.FileName, RichTextBoxStreamType.PlainText);
 				this.Text = savefile.FileName + " - LitePad";
+				return true;
 			}
+			return false;
 		}
 		
 		void OpenTheFile()
@@ -210,7 +212,7 @@ namespace LitePad
 				    changesDLg = MessageBox.Show("Do you want to save the changes to this document?", "LitePad", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				    if (changesDLg == DialogResult.Yes)
 				    {
-				    	SaveTheFile();
+				    	if (!SaveTheFile()) return;
 				    	txtSpc.Modified = false;
 				    	this.Close();
 				    }
@@ -324,7 +326,7 @@ namespace LitePad
 			DialogResult newMDg = MessageBox.Show("Do you want to save the current file?", "LitePad", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 			 if (newMDg.Equals(DialogResult.Yes))
 			 {
-			 	SaveTheFile();
+			 	if (!SaveTheFile()) return;
 			 	txtSpc.Clear();
 			 	this.Text = "Untitled - LitePad (v0.01)";
 			 }
@@ -355,7 +357,7 @@ namespace LitePad
 				    }
 					else if (this.Text == "Untitled - LitePad (v0.01)")
 				    {
-				    	SaveTheFile();
+				    	if (!SaveTheFile()) return;
 				    	OpenTheFile();
 				    }
 				    else
@@ -395,7 +397,7 @@ namespace LitePad
 			DialogResult newMDg = MessageBox.Show("Do you want to save the current file?", "LitePad", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 			 if (newMDg.Equals(DialogResult.Yes))
 			 {
-			 	SaveTheFile();
+			 	if (!SaveTheFile()) return;
 			 	txtSpc.Clear();
 			 	this.Text = "Untitled - LitePad (v0.01)";
 			 }

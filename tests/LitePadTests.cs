@@ -61,6 +61,8 @@ namespace LitePad.Tests
 			if (dialog == null || dialog == answered)
 				return;
 			answered = dialog;
+			// Mono shows its file dialogs in one form: it is a new dialog once it has been hidden.
+			dialog.VisibleChanged += delegate { answered = null; };
 			FieldInfo message = dialog.GetType().GetField("msgbox_text", Hidden);
 			if (message != null)
 				messages.Add((string)message.GetValue(dialog));
@@ -136,6 +138,10 @@ namespace LitePad.Tests
 			clear();
 			Assert.AreEqual("kept", text.Text);
 			Assert.AreEqual("named - LitePad", form.Text);
+			Answer(Press("Yes"), Press("Cancel"));
+			clear();
+			Assert.AreEqual("kept", text.Text);
+			Assert.AreEqual("named - LitePad", form.Text);
 			
 			string path = Path.Combine(dir, "saved.txt");
 			Answer(Press("Yes"), FileName(path));
@@ -158,6 +164,14 @@ namespace LitePad.Tests
 		{
 			string first = Write("first.txt", "{\\rtf1 one}\ntwo");
 			string second = Write("second.txt", "three\nfour");
+			text.Text = "draft";
+			text.Modified = true;
+			Answer(Press("Yes"), Press("Cancel"));
+			Use(toolbar, "File", "Open...", "openStripBtn");
+			Assert.AreEqual("draft", text.Text);
+			Assert.AreEqual(Untitled, form.Text);
+			text.Modified = false;
+			
 			Answer(FileName(first));
 			Use(toolbar, "File", "Open...", "openStripBtn");
 			Assert.AreEqual("{\\rtf1 one}\ntwo", text.Text);
@@ -212,6 +226,9 @@ namespace LitePad.Tests
 			Menu("File", "Exit").PerformClick();
 			Assert.IsFalse(form.IsDisposed);
 			Assert.IsTrue(form.Visible);
+			Answer(Press("Yes"), Press("Cancel"));
+			Menu("File", "Exit").PerformClick();
+			Assert.IsFalse(form.IsDisposed);
 			
 			Answer(Press("No"));
 			Menu("File", "Exit").PerformClick();
