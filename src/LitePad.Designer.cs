@@ -205,7 +205,7 @@ namespace LitePad
 			// 
 			this.menuPrint.Index = 4;
 			this.menuPrint.Text = "Print";
-			this.menuPrint.Click += new System.EventHandler(this.menuItem4_Click);
+			this.menuPrint.Click += new System.EventHandler(this.menuPrint_Click);
 			// 
 			// sep2
 			// 
@@ -340,7 +340,7 @@ namespace LitePad
 			// 
 			this.menuBackgroundColor.Index = 4;
 			this.menuBackgroundColor.Text = "Background Color";
-			this.menuBackgroundColor.Click += new System.EventHandler(this.menuItem38_Click);
+			this.menuBackgroundColor.Click += new System.EventHandler(this.menuBackgroundColor_Click);
 			// 
 			// menuView
 			// 
@@ -394,7 +394,7 @@ namespace LitePad
 			// 
 			this.menuAbout.Index = 4;
 			this.menuAbout.Text = "About LitePad";
-			this.menuAbout.Click += new System.EventHandler(this.menuItem28_Click);
+			this.menuAbout.Click += new System.EventHandler(this.menuAbout_Click);
 			// 
 			// statusBar
 			// 
@@ -405,7 +405,7 @@ namespace LitePad
 			this.statusBar.Size = new System.Drawing.Size(632, 22);
 			this.statusBar.TabIndex = 1;
 			this.statusBar.Text = "The Status Bar";
-			this.statusBar.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.statusStrip1_ItemClicked);
+			this.statusBar.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.statusBar_ItemClicked);
 			// 
 			// linesStatusLabel
 			// 
@@ -444,7 +444,7 @@ namespace LitePad
 			this.newStripBtn.Name = "newStripBtn";
 			this.newStripBtn.Size = new System.Drawing.Size(23, 22);
 			this.newStripBtn.Text = "New Document (CTRL + N)";
-			this.newStripBtn.Click += new System.EventHandler(this.toolStripButton1_Click);
+			this.newStripBtn.Click += new System.EventHandler(this.newStripBtn_Click);
 			// 
 			// openStripBtn
 			// 
@@ -540,7 +540,7 @@ namespace LitePad
 			this.txtsearch.Size = new System.Drawing.Size(100, 25);
 			this.txtsearch.Text = "Search...";
 			this.txtsearch.ToolTipText = "Enter a phrase to search. (Case sensitive)";
-			this.txtsearch.Click += new System.EventHandler(this.searchtxt_Click);
+			this.txtsearch.Click += new System.EventHandler(this.txtsearch_Click);
 			// 
 			// searchStripBtn
 			// 

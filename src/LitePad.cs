@@ -124,7 +124,7 @@ namespace LitePad
 		else
 			OpenTheFile();
 		}
-		void statusStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+		void statusBar_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
 			
 		}
@@ -240,7 +240,7 @@ namespace LitePad
 			}
 		}
 		
-		void menuItem38_Click(object sender, EventArgs e)
+		void menuBackgroundColor_Click(object sender, EventArgs e)
 		{
 			ColorDialog bgDG = new ColorDialog();
 			if (bgDG.ShowDialog() == DialogResult.OK)
@@ -249,7 +249,7 @@ namespace LitePad
 			}
 		}
 		
-		void menuItem28_Click(object sender, EventArgs e)
+		void menuAbout_Click(object sender, EventArgs e)
 		{
 			About aboutdg = new About();
 			aboutdg.ShowDialog();
@@ -285,7 +285,7 @@ namespace LitePad
 			
 		}
 		
-		void searchtxt_Click(object sender, EventArgs e)
+		void txtsearch_Click(object sender, EventArgs e)
 		{
 			// Clears the "Search..." placeholder and its italic style on every click, including
 			// clicks on text the user typed.
@@ -319,7 +319,7 @@ namespace LitePad
 		/// <summary>
 		/// Same flow as menuNew_click, for the toolbar button.
 		/// </summary>
-		void toolStripButton1_Click(object sender, EventArgs e)
+		void newStripBtn_Click(object sender, EventArgs e)
 		{
 		 savefile.Title = "Save As";
 			
@@ -574,7 +574,7 @@ namespace LitePad
 				menuStatusBar.Checked = true;
 			}
 		}
-		void menuItem4_Click(object sender, EventArgs e)
+		void menuPrint_Click(object sender, EventArgs e)
 		{
 			PrintDocument printdocument = new PrintDocument();
 			// A new PrintDocument is built on each print, so handlers never pile up on one
