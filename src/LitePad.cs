@@ -187,12 +187,11 @@ namespace LitePad
 			{
 				return;
 			}
-			var str = openfile.FileName;
 			
 			
 			
 			// Loading as PlainText puts the file contents in unparsed, even if they contain RTF.
-			txtSpc.LoadFile(str, RichTextBoxStreamType.PlainText);		
+			txtSpc.LoadFile(openfile.FileName, RichTextBoxStreamType.PlainText);		
 			
 			
 			
@@ -533,10 +532,10 @@ namespace LitePad
 			  
 			  if (vercomp < 0)
 			  {
-			  	DialogResult title;
+			  	DialogResult downloadDLg;
 			  	
-			  	title = MessageBox.Show("A new version of LitePad is available for download. Do you want to download it now?", "LitePad", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-			  	if (title == DialogResult.Yes)
+			  	downloadDLg = MessageBox.Show("A new version of LitePad is available for download. Do you want to download it now?", "LitePad", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			  	if (downloadDLg == DialogResult.Yes)
 			  	{
 			  		Uri downloaduri;
 			  		// Only absolute http or https addresses from the feed are passed to
